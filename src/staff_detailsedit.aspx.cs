@@ -11,6 +11,9 @@ namespace dorronia
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            ClientScript.RegisterClientScriptBlock(GetType(), "buttons",
+                "function busyFunc() { return true; }\n" +
+                "function Confirm() { return window.confirm('Do you want to save the details?'); }\n", true);
             if (!IsPostBack)
             {
                 BindStaffNames();
@@ -33,10 +36,44 @@ namespace dorronia
 
         protected void btnShow_Click(object sender, EventArgs e)
         {
+            using (SqliteConnection con = new SqliteConnection(connStr))
+            {
+                SqliteDataAdapter da = new SqliteDataAdapter("SELECT address, engagement_date, category, job_details, contact_no, subject FROM staff WHERE staff_id = @staff_id", con);
+                da.SelectCommand.Parameters.AddWithValue("@staff_id", ddlNmstaff.SelectedValue);
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                foreach (DataRow row in dt.Rows)
+                {
+                    txtaddress.Text = row["address"].ToString();
+                    txtengmntdt.Text = row["engagement_date"].ToString();
+                    ddlstaffcategory.SelectedValue = row["category"].ToString();
+                    txtjobdetails.Text = row["job_details"].ToString();
+                    txtstaffcontctno.Text = row["contact_no"].ToString();
+                    ddlSubject.SelectedValue = row["subject"].ToString();
+                }
+            }
         }
 
         protected void btnSave_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid)
+            {
+                return;
+            }
+            using (SqliteConnection con = new SqliteConnection(connStr))
+            {
+                SqliteCommand cmd = new SqliteCommand("UPDATE staff SET address = @address, engagement_date = @engagement_date, category = @category, " +
+                    "job_details = @job_details, contact_no = @contact_no, subject = @subject WHERE staff_id = @staff_id", con);
+                cmd.Parameters.AddWithValue("@address", txtaddress.Text);
+                cmd.Parameters.AddWithValue("@engagement_date", txtengmntdt.Text);
+                cmd.Parameters.AddWithValue("@category", ddlstaffcategory.SelectedValue);
+                cmd.Parameters.AddWithValue("@job_details", txtjobdetails.Text);
+                cmd.Parameters.AddWithValue("@contact_no", txtstaffcontctno.Text);
+                cmd.Parameters.AddWithValue("@subject", ddlSubject.SelectedValue);
+                cmd.Parameters.AddWithValue("@staff_id", ddlNmstaff.SelectedValue);
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
 
         protected void linkDownload_Click(object sender, EventArgs e)
