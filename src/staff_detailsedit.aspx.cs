@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Text;
 using Mono.Data.Sqlite;
 
 namespace dorronia
@@ -16,6 +17,7 @@ namespace dorronia
                 "function Confirm() { return window.confirm('Do you want to save the details?'); }\n", true);
             if (!IsPostBack)
             {
+                lblUser.Text = Convert.ToString(Session["UserName"]);
                 BindStaffNames();
             }
         }
@@ -78,10 +80,38 @@ namespace dorronia
 
         protected void linkDownload_Click(object sender, EventArgs e)
         {
+            DataTable dt = new DataTable();
+            using (SqliteConnection con = new SqliteConnection(connStr))
+            {
+                SqliteDataAdapter da = new SqliteDataAdapter("SELECT staff_name, address, engagement_date, category, job_details, contact_no, subject FROM staff ORDER BY staff_name", con);
+                da.Fill(dt);
+            }
+            StringBuilder csv = new StringBuilder("Name,Address,Date of engagement,Category,Job Details,Contact No.,Subject\r\n");
+            foreach (DataRow row in dt.Rows)
+            {
+                csv.Append(string.Join(",", Array.ConvertAll(row.ItemArray, CsvValue))).Append("\r\n");
+            }
+            Response.Clear();
+            Response.ContentType = "text/csv";
+            Response.AddHeader("Content-Disposition", "attachment; filename=staff_details.csv");
+            Response.Write(csv.ToString());
+            Response.End();
+        }
+
+        private static string CsvValue(object value)
+        {
+            string text = value.ToString();
+            if (text.IndexOfAny(new char[] { ',', '"', '\r', '\n' }) >= 0)
+            {
+                return "\"" + text.Replace("\"", "\"\"") + "\"";
+            }
+            return text;
         }
 
         protected void linkLogout_Click(object sender, EventArgs e)
         {
+            Session.Abandon();
+            Response.Redirect("../index.html");
         }
     }
 }

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System;
 using System.Net;
+using System.Net.Http;
 using Xunit;
 
 namespace StaffDetailsEdit.Tests
@@ -67,6 +69,32 @@ namespace StaffDetailsEdit.Tests
 
             Assert.Contains("*Not a valid number.", page.Html);
             Assert.Equal("5 River Road|555", site.Sql($"SELECT address, contact_no FROM staff WHERE staff_id = {id};"));
+        }
+
+        [Fact]
+        public void Download_GivesAllStaffAsCsvQuotingWhatNeedsIt()
+        {
+            site.AddStaff("Farida", "7 Canal Road", "07/07/2007", "Other Staff", "Cook", "777", "Not Applicable");
+            site.AddStaff("Esha", "8 Park Street, Kolkata", "08/08/2008", "Teacher", "Teaches \"Bengali\"\nand English", "888", "Bengali");
+            page.Get();
+
+            HttpResponseMessage response = page.Post(("__EVENTTARGET", "Linkdownload"));
+
+            Assert.Equal("attachment; filename=staff_details.csv", string.Join(";", response.Content.Headers.GetValues("Content-Disposition")));
+            Assert.StartsWith("Name,Address,Date of engagement,Category,Job Details,Contact No.,Subject\r\n", page.Html);
+            Assert.Contains($"{site.Tag} Esha,\"8 Park Street, Kolkata\",08/08/2008,Teacher,\"Teaches \"\"Bengali\"\"\nand English\",888,Bengali\r\n"
+                + $"{site.Tag} Farida,7 Canal Road,07/07/2007,Other Staff,Cook,777,Not Applicable\r\n", page.Html);
+        }
+
+        [Fact]
+        public void Logout_RedirectsToHomePage()
+        {
+            page.Get();
+
+            HttpResponseMessage response = page.Post(("__EVENTTARGET", "linkLogout"));
+
+            Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+            Assert.Equal(new Uri("http://127.0.0.1:8080/index.html"), new Uri(new Uri(SiteFixture.PageUrl), response.Headers.Location));
         }
     }
 }
