@@ -25,8 +25,6 @@ namespace StaffDetailsEdit.Tests
                 RedirectStandardOutput = true,
                 RedirectStandardError = true
             });
-            site.OutputDataReceived += (s, e) => { };
-            site.ErrorDataReceived += (s, e) => { };
             site.BeginOutputReadLine();
             site.BeginErrorReadLine();
             WaitForPage();
