@@ -1519,7 +1519,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtstaffcontctno";
             // The contact box also allows 250 characters, but the validator below restricts it to
-            // integer text.
+            // number text.
             @__ctrl.MaxLength = 250;
             @__ctrl.CssClass = "form-control";
             @__ctrl.Width = System.Web.UI.WebControls.Unit.Pixel(183);
@@ -1560,10 +1560,10 @@ namespace ASP {
             // Matched by ID. The target must stay in the same naming container, UpdatePanel1's
             // template.
             @__ctrl.ControlToValidate = "txtstaffcontctno";
-            // A DataTypeCheck against Integer accepts only text that parses as a 32-bit integer.
-            // 12345 passes, 98-765 fails, and anything above 2147483647 fails. An empty box is not
+            // A DataTypeCheck against Double accepts text that parses as a number, so a ten-digit
+            // mobile number such as 9876543210 passes and 98-765 fails. An empty box is not
             // validated, so empty passes.
-            @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Integer;
+            @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
             // Dynamic display takes up layout space only while the error is showing.
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.Dynamic;
             @__ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;

@@ -52,14 +52,14 @@ namespace StaffDetailsEdit.Tests
             page.Post(("ddlNmstaff", id), ("btnShow", "Show Data"));
 
             page.Post(("txtaddress", "4 Hill Road, Siliguri"), ("txtengmntdt", "04/04/2004"), ("ddlstaffcategory", "Other Staff"),
-                ("txtjobdetails", "Guard"), ("txtstaffcontctno", "444"), ("ddlSubject", "Not Applicable"), ("btnSave", "Save"));
+                ("txtjobdetails", "Guard"), ("txtstaffcontctno", "9876543210"), ("ddlSubject", "Not Applicable"), ("btnSave", "Save"));
 
-            Assert.Equal("4 Hill Road, Siliguri|04/04/2004|Other Staff|Guard|444|Not Applicable",
+            Assert.Equal("4 Hill Road, Siliguri|04/04/2004|Other Staff|Guard|9876543210|Not Applicable",
                 site.Sql($"SELECT address, engagement_date, category, job_details, contact_no, subject FROM staff WHERE staff_id = {id};"));
         }
 
         [Fact]
-        public void Save_RefusesContactNoThatIsNotWholeNumber()
+        public void Save_RefusesContactNoThatIsNotANumber()
         {
             string id = site.AddStaff("Dipa", "5 River Road", "05/05/2005", "Teacher", "Tutor", "555", "Bengali");
             page.Get();
